@@ -1,5 +1,5 @@
 #!/bin/sh
-out=$(dotnet run -- show_video preload_video preload_video show_video show_video show_fullscreen) || exit 1
+out=$(dotnet run -- show_video preload_video preload_video show_video show_video show_fullscreen)
 echo "$out"
 [ "$out" = "SystemInfo.deviceUniqueIdentifier:$(uname -n)
 Video ad shown

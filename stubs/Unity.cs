@@ -1,4 +1,4 @@
-// Plain stand-in for the Unity engine: only the members AdmobExample uses.
+// Plain stand-in for the Unity engine.
 using System;
 
 namespace SUPERCharacter { }
